@@ -9,6 +9,7 @@ namespace QMSEDX.QMSAPI {
         public QMS2Client() {
         }
         
+#if NETFRAMEWORK
         public QMS2Client(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -20,6 +21,7 @@ namespace QMSEDX.QMSAPI {
         public QMS2Client(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public QMS2Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -6,6 +6,7 @@ namespace QMSEDX.QMSAPI {
         public QMS3Client() {
         }
         
+#if NETFRAMEWORK
         public QMS3Client(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -17,6 +18,7 @@ namespace QMSEDX.QMSAPI {
         public QMS3Client(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public QMS3Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

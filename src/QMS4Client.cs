@@ -8,6 +8,7 @@ namespace QMSEDX.QMSAPI {
         public QMS4Client() {
         }
         
+#if NETFRAMEWORK
         public QMS4Client(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -19,6 +20,7 @@ namespace QMSEDX.QMSAPI {
         public QMS4Client(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public QMS4Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

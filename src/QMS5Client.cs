@@ -10,6 +10,7 @@ namespace QMSEDX.QMSAPI {
         public QMS5Client() {
         }
         
+#if NETFRAMEWORK
         public QMS5Client(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -21,6 +22,7 @@ namespace QMSEDX.QMSAPI {
         public QMS5Client(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public QMS5Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -93,6 +93,7 @@ namespace QMSEDX.QMSAPI
         {
         }
 
+#if NETFRAMEWORK
         public QTServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName)
         {
@@ -107,6 +108,7 @@ namespace QMSEDX.QMSAPI
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public QTServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress)
@@ -208,6 +210,7 @@ namespace QMSEDX.QMSAPI
         {
         }
 
+#if NETFRAMEWORK
         public QTService1Client(string endpointConfigurationName) : 
                 base(endpointConfigurationName)
         {
@@ -222,6 +225,7 @@ namespace QMSEDX.QMSAPI
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public QTService1Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress)

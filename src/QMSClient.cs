@@ -14,6 +14,7 @@ namespace QMSEDX.QMSAPI
         {
         }
 
+#if NETFRAMEWORK
         public QMSClient(string endpointConfigurationName) :
             base(endpointConfigurationName)
         {
@@ -28,6 +29,7 @@ namespace QMSEDX.QMSAPI
             base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public QMSClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
             base(binding, remoteAddress)

@@ -144,6 +144,7 @@ namespace QMSEDX.QMSAPI {
         public QTService2Client() {
         }
         
+#if NETFRAMEWORK
         public QTService2Client(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -155,6 +156,7 @@ namespace QMSEDX.QMSAPI {
         public QTService2Client(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public QTService2Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
@@ -310,6 +312,7 @@ namespace QMSEDX.QMSAPI {
         public QTService3Client() {
         }
         
+#if NETFRAMEWORK
         public QTService3Client(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -321,6 +324,7 @@ namespace QMSEDX.QMSAPI {
         public QTService3Client(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public QTService3Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -13,13 +13,13 @@ namespace QMSEDX.QMSAPI {
     public interface IQTService {
         
         /// <summary>
-        /// SupportFaults=true lets XmlSerializer carry the declared System.Exception fault. A
-        /// server-side error then arrives as a typed FaultException&lt;Exception&gt; rather than a
-        /// generic fault.
+        /// SupportFaults stays off: XmlSerializer cannot carry the declared System.Exception fault,
+        /// so faults go through DataContractSerializer, and a server-side error still arrives as a
+        /// typed FaultException&lt;Exception&gt;.
         /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/11/IQTService/Ping", ReplyAction="http://ws.qliktech.com/ANY/11/IQTService/PingResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/11/IQTService/PingExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         eStatusFlag Ping();
         
         /// <summary>
@@ -37,7 +37,7 @@ namespace QMSEDX.QMSAPI {
         /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/11/IQTService/GetKey", ReplyAction="http://ws.qliktech.com/ANY/11/IQTService/GetKeyResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/11/IQTService/GetKeyExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetKeyResponse4 GetKey(GetKeyRequest4 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/11/IQTService/GetKey", ReplyAction="http://ws.qliktech.com/ANY/11/IQTService/GetKeyResponse")]
@@ -50,7 +50,7 @@ namespace QMSEDX.QMSAPI {
         /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/11/IQTService/GetTimeLimitedRequestKey", ReplyAction="http://ws.qliktech.com/ANY/11/IQTService/GetTimeLimitedRequestKeyResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/11/IQTService/GetTimeLimitedRequestKeyExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetTimeLimitedRequestKeyResponse4 GetTimeLimitedRequestKey(GetTimeLimitedRequestKeyRequest4 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/11/IQTService/GetTimeLimitedRequestKey", ReplyAction="http://ws.qliktech.com/ANY/11/IQTService/GetTimeLimitedRequestKeyResponse")]
@@ -58,7 +58,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/11/IQTService/GetSystemInformation", ReplyAction="http://ws.qliktech.com/ANY/11/IQTService/GetSystemInformationResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/11/IQTService/GetSystemInformationExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetSystemInformationResponse4 GetSystemInformation(GetSystemInformationRequest4 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/11/IQTService/GetSystemInformation", ReplyAction="http://ws.qliktech.com/ANY/11/IQTService/GetSystemInformationResponse")]
@@ -77,7 +77,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/IQTService/Ping", ReplyAction="http://ws.qliktech.com/ANY/12/IQTService/PingResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/IQTService/PingExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         eStatusFlag Ping();
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/IQTService/Ping", ReplyAction="http://ws.qliktech.com/ANY/12/IQTService/PingResponse")]
@@ -85,7 +85,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/IQTService/GetKey", ReplyAction="http://ws.qliktech.com/ANY/12/IQTService/GetKeyResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/IQTService/GetKeyExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetKeyResponse5 GetKey(GetKeyRequest5 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/IQTService/GetKey", ReplyAction="http://ws.qliktech.com/ANY/12/IQTService/GetKeyResponse")]
@@ -93,7 +93,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/IQTService/GetTimeLimitedRequestKey", ReplyAction="http://ws.qliktech.com/ANY/12/IQTService/GetTimeLimitedRequestKeyResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/IQTService/GetTimeLimitedRequestKeyExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetTimeLimitedRequestKeyResponse5 GetTimeLimitedRequestKey(GetTimeLimitedRequestKeyRequest5 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/IQTService/GetTimeLimitedRequestKey", ReplyAction="http://ws.qliktech.com/ANY/12/IQTService/GetTimeLimitedRequestKeyResponse")]
@@ -101,7 +101,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/IQTService/GetSystemInformation", ReplyAction="http://ws.qliktech.com/ANY/12/IQTService/GetSystemInformationResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/IQTService/GetSystemInformationExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetSystemInformationResponse5 GetSystemInformation(GetSystemInformationRequest5 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/IQTService/GetSystemInformation", ReplyAction="http://ws.qliktech.com/ANY/12/IQTService/GetSystemInformationResponse")]
@@ -120,7 +120,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/2/IQTService2/Ping", ReplyAction="http://ws.qliktech.com/ANY/12/2/IQTService2/PingResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/2/IQTService2/PingExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         eStatusFlag Ping();
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/2/IQTService2/Ping", ReplyAction="http://ws.qliktech.com/ANY/12/2/IQTService2/PingResponse")]
@@ -128,7 +128,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/2/IQTService2/GetKey", ReplyAction="http://ws.qliktech.com/ANY/12/2/IQTService2/GetKeyResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/2/IQTService2/GetKeyExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetKeyResponse2 GetKey(GetKeyRequest2 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/2/IQTService2/GetKey", ReplyAction="http://ws.qliktech.com/ANY/12/2/IQTService2/GetKeyResponse")]
@@ -137,7 +137,7 @@ namespace QMSEDX.QMSAPI {
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/2/IQTService2/GetTimeLimitedRequestKey", ReplyAction="http://ws.qliktech.com/ANY/12/2/IQTService2/GetTimeLimitedRequestKeyResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/2/IQTService2/GetTimeLimitedRequestKeyExceptionFa" +
             "ult", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetTimeLimitedRequestKeyResponse2 GetTimeLimitedRequestKey(GetTimeLimitedRequestKeyRequest2 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/2/IQTService2/GetTimeLimitedRequestKey", ReplyAction="http://ws.qliktech.com/ANY/12/2/IQTService2/GetTimeLimitedRequestKeyResponse")]
@@ -146,7 +146,7 @@ namespace QMSEDX.QMSAPI {
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/2/IQTService2/GetSystemInformation", ReplyAction="http://ws.qliktech.com/ANY/12/2/IQTService2/GetSystemInformationResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/2/IQTService2/GetSystemInformationExceptionFault" +
             "", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetSystemInformationResponse2 GetSystemInformation(GetSystemInformationRequest2 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/2/IQTService2/GetSystemInformation", ReplyAction="http://ws.qliktech.com/ANY/12/2/IQTService2/GetSystemInformationResponse")]
@@ -159,7 +159,7 @@ namespace QMSEDX.QMSAPI {
         /// </summary>
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/2/IQTService2/QMSPing", ReplyAction="http://ws.qliktech.com/ANY/12/2/IQTService2/QMSPingResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/2/IQTService2/QMSPingExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         eStatusFlag QMSPing();
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/2/IQTService2/QMSPing", ReplyAction="http://ws.qliktech.com/ANY/12/2/IQTService2/QMSPingResponse")]
@@ -172,7 +172,7 @@ namespace QMSEDX.QMSAPI {
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/2/IQTService2/GetQvServicesConfigValues", ReplyAction="http://ws.qliktech.com/ANY/12/2/IQTService2/GetQvServicesConfigValuesResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/2/IQTService2/GetQvServicesConfigValuesExceptionF" +
             "ault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetQvServicesConfigValuesResponse2 GetQvServicesConfigValues(GetQvServicesConfigValuesRequest2 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/2/IQTService2/GetQvServicesConfigValues", ReplyAction="http://ws.qliktech.com/ANY/12/2/IQTService2/GetQvServicesConfigValuesResponse")]
@@ -190,7 +190,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/3/IQTService3/Ping", ReplyAction="http://ws.qliktech.com/ANY/12/3/IQTService3/PingResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/3/IQTService3/PingExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         eStatusFlag Ping();
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/3/IQTService3/Ping", ReplyAction="http://ws.qliktech.com/ANY/12/3/IQTService3/PingResponse")]
@@ -198,7 +198,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/3/IQTService3/GetKey", ReplyAction="http://ws.qliktech.com/ANY/12/3/IQTService3/GetKeyResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/3/IQTService3/GetKeyExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetKeyResponse3 GetKey(GetKeyRequest3 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/3/IQTService3/GetKey", ReplyAction="http://ws.qliktech.com/ANY/12/3/IQTService3/GetKeyResponse")]
@@ -207,7 +207,7 @@ namespace QMSEDX.QMSAPI {
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/3/IQTService3/GetTimeLimitedRequestKey", ReplyAction="http://ws.qliktech.com/ANY/12/3/IQTService3/GetTimeLimitedRequestKeyResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/3/IQTService3/GetTimeLimitedRequestKeyExceptionFa" +
             "ult", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetTimeLimitedRequestKeyResponse3 GetTimeLimitedRequestKey(GetTimeLimitedRequestKeyRequest3 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/3/IQTService3/GetTimeLimitedRequestKey", ReplyAction="http://ws.qliktech.com/ANY/12/3/IQTService3/GetTimeLimitedRequestKeyResponse")]
@@ -216,7 +216,7 @@ namespace QMSEDX.QMSAPI {
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/3/IQTService3/GetSystemInformation", ReplyAction="http://ws.qliktech.com/ANY/12/3/IQTService3/GetSystemInformationResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/3/IQTService3/GetSystemInformationExceptionFault" +
             "", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetSystemInformationResponse3 GetSystemInformation(GetSystemInformationRequest3 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/3/IQTService3/GetSystemInformation", ReplyAction="http://ws.qliktech.com/ANY/12/3/IQTService3/GetSystemInformationResponse")]
@@ -224,7 +224,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/3/IQTService3/QMSPing", ReplyAction="http://ws.qliktech.com/ANY/12/3/IQTService3/QMSPingResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/3/IQTService3/QMSPingExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         eStatusFlag QMSPing();
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/3/IQTService3/QMSPing", ReplyAction="http://ws.qliktech.com/ANY/12/3/IQTService3/QMSPingResponse")]
@@ -233,7 +233,7 @@ namespace QMSEDX.QMSAPI {
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/3/IQTService3/GetQvServicesConfigValues", ReplyAction="http://ws.qliktech.com/ANY/12/3/IQTService3/GetQvServicesConfigValuesResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/3/IQTService3/GetQvServicesConfigValuesExceptionF" +
             "ault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetQvServicesConfigValuesResponse3 GetQvServicesConfigValues(GetQvServicesConfigValuesRequest3 request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/3/IQTService3/GetQvServicesConfigValues", ReplyAction="http://ws.qliktech.com/ANY/12/3/IQTService3/GetQvServicesConfigValuesResponse")]
@@ -252,7 +252,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/4/IQTService4/Ping", ReplyAction="http://ws.qliktech.com/ANY/12/4/IQTService4/PingResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/4/IQTService4/PingExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         eStatusFlag Ping();
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/4/IQTService4/Ping", ReplyAction="http://ws.qliktech.com/ANY/12/4/IQTService4/PingResponse")]
@@ -260,7 +260,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/4/IQTService4/GetKey", ReplyAction="http://ws.qliktech.com/ANY/12/4/IQTService4/GetKeyResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/4/IQTService4/GetKeyExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetKeyResponse GetKey(GetKeyRequest request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/4/IQTService4/GetKey", ReplyAction="http://ws.qliktech.com/ANY/12/4/IQTService4/GetKeyResponse")]
@@ -269,7 +269,7 @@ namespace QMSEDX.QMSAPI {
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/4/IQTService4/GetTimeLimitedRequestKey", ReplyAction="http://ws.qliktech.com/ANY/12/4/IQTService4/GetTimeLimitedRequestKeyResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/4/IQTService4/GetTimeLimitedRequestKeyExcepti" +
             "onFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetTimeLimitedRequestKeyResponse GetTimeLimitedRequestKey(GetTimeLimitedRequestKeyRequest request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/4/IQTService4/GetTimeLimitedRequestKey", ReplyAction="http://ws.qliktech.com/ANY/12/4/IQTService4/GetTimeLimitedRequestKeyResponse")]
@@ -278,7 +278,7 @@ namespace QMSEDX.QMSAPI {
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/4/IQTService4/GetSystemInformation", ReplyAction="http://ws.qliktech.com/ANY/12/4/IQTService4/GetSystemInformationResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/4/IQTService4/GetSystemInformationExceptio" +
             "nFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetSystemInformationResponse GetSystemInformation(GetSystemInformationRequest request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/4/IQTService4/GetSystemInformation", ReplyAction="http://ws.qliktech.com/ANY/12/4/IQTService4/GetSystemInformationResponse")]
@@ -286,7 +286,7 @@ namespace QMSEDX.QMSAPI {
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/4/IQTService4/QMSPing", ReplyAction="http://ws.qliktech.com/ANY/12/4/IQTService4/QMSPingResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/4/IQTService4/QMSPingExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         eStatusFlag QMSPing();
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/4/IQTService4/QMSPing", ReplyAction="http://ws.qliktech.com/ANY/12/4/IQTService4/QMSPingResponse")]
@@ -300,7 +300,7 @@ namespace QMSEDX.QMSAPI {
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/4/IQTService4/GetQvServicesConfigValues", ReplyAction="http://ws.qliktech.com/ANY/12/4/IQTService4/GetQvServicesConfigValuesResponse")]
         [global::System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/4/IQTService4/GetQvServicesConfigValuesEx" +
             "ceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [global::System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [global::System.ServiceModel.XmlSerializerFormatAttribute()]
         GetQvServicesConfigValuesResponse GetQvServicesConfigValues(GetQvServicesConfigValuesRequest request);
         
         [global::System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/4/IQTService4/GetQvServicesConfigValues", ReplyAction="http://ws.qliktech.com/ANY/12/4/IQTService4/GetQvServicesConfigValuesResponse")]

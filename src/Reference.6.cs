@@ -9,7 +9,7 @@ namespace QMSEDX.QMSAPI {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/5/IQTService5/Ping", ReplyAction="http://ws.qliktech.com/ANY/12/5/IQTService5/PingResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/5/IQTService5/PingExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         QMSEDX.QMSAPI.eStatusFlag Ping();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/5/IQTService5/Ping", ReplyAction="http://ws.qliktech.com/ANY/12/5/IQTService5/PingResponse")]
@@ -17,7 +17,7 @@ namespace QMSEDX.QMSAPI {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/5/IQTService5/GetKey", ReplyAction="http://ws.qliktech.com/ANY/12/5/IQTService5/GetKeyResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/5/IQTService5/GetKeyExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         QMSEDX.QMSAPI.GetKeyResponse1 GetKey(QMSEDX.QMSAPI.GetKeyRequest1 request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/5/IQTService5/GetKey", ReplyAction="http://ws.qliktech.com/ANY/12/5/IQTService5/GetKeyResponse")]
@@ -26,7 +26,7 @@ namespace QMSEDX.QMSAPI {
         [System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/5/IQTService5/GetTimeLimitedRequestKey", ReplyAction="http://ws.qliktech.com/ANY/12/5/IQTService5/GetTimeLimitedRequestKeyResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/5/IQTService5/GetTimeLimitedRequestKeyExceptionFault" +
             "", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         QMSEDX.QMSAPI.GetTimeLimitedRequestKeyResponse1 GetTimeLimitedRequestKey(QMSEDX.QMSAPI.GetTimeLimitedRequestKeyRequest1 request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/5/IQTService5/GetTimeLimitedRequestKey", ReplyAction="http://ws.qliktech.com/ANY/12/5/IQTService5/GetTimeLimitedRequestKeyResponse")]
@@ -34,7 +34,7 @@ namespace QMSEDX.QMSAPI {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/5/IQTService5/GetSystemInformation", ReplyAction="http://ws.qliktech.com/ANY/12/5/IQTService5/GetSystemInformationResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/5/IQTService5/GetSystemInformationExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         QMSEDX.QMSAPI.GetSystemInformationResponse1 GetSystemInformation(QMSEDX.QMSAPI.GetSystemInformationRequest1 request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/5/IQTService5/GetSystemInformation", ReplyAction="http://ws.qliktech.com/ANY/12/5/IQTService5/GetSystemInformationResponse")]
@@ -42,7 +42,7 @@ namespace QMSEDX.QMSAPI {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/5/IQTService5/QMSPing", ReplyAction="http://ws.qliktech.com/ANY/12/5/IQTService5/QMSPingResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/5/IQTService5/QMSPingExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         QMSEDX.QMSAPI.eStatusFlag QMSPing();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/5/IQTService5/QMSPing", ReplyAction="http://ws.qliktech.com/ANY/12/5/IQTService5/QMSPingResponse")]
@@ -50,7 +50,7 @@ namespace QMSEDX.QMSAPI {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/5/IQTService5/GetQvServicesConfigValues", ReplyAction="http://ws.qliktech.com/ANY/12/5/IQTService5/GetQvServicesConfigValuesResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.Exception), Action="http://ws.qliktech.com/ANY/12/5/IQTService5/GetQvServicesConfigValuesExceptionFault", Name="Exception", Namespace="http://schemas.datacontract.org/2004/07/System")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
         QMSEDX.QMSAPI.GetQvServicesConfigValuesResponse1 GetQvServicesConfigValues(QMSEDX.QMSAPI.GetQvServicesConfigValuesRequest1 request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://ws.qliktech.com/ANY/12/5/IQTService5/GetQvServicesConfigValues", ReplyAction="http://ws.qliktech.com/ANY/12/5/IQTService5/GetQvServicesConfigValuesResponse")]

@@ -78,6 +78,7 @@ namespace QMSEDX.QMSAPI {
         public QTService5Client() {
         }
         
+#if NETFRAMEWORK
         public QTService5Client(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -89,6 +90,7 @@ namespace QMSEDX.QMSAPI {
         public QTService5Client(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public QTService5Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
