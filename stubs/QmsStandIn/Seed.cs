@@ -17,6 +17,22 @@ namespace QmsStandIn {
 
         public List<ServiceInfo> Services { get; set; } = new List<ServiceInfo>();
 
+        public List<SeedFolder> Folders { get; set; } = new List<SeedFolder>();
+
+        public List<SeedTask> Tasks { get; set; } = new List<SeedTask>();
+
+        /// <summary>How long a task run stays Running before it completes.</summary>
+        public double RunSeconds { get; set; } = 2;
+
+        public List<SeedUser> Directory { get; set; } = new List<SeedUser>();
+
+        /// <summary>The user that the API's callers act as, for the IsDocumentFolderAdministrator… operations.</summary>
+        public string ApiUser { get; set; }
+
+        public string FullPath(string relative) {
+            return Path.GetFullPath(Path.Combine(BaseDirectory, relative));
+        }
+
         public static Seed Load(string path) {
             JsonSerializerOptions options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true, ReadCommentHandling = JsonCommentHandling.Skip };
             options.Converters.Add(new JsonStringEnumConverter());
@@ -24,5 +40,48 @@ namespace QmsStandIn {
             seed.BaseDirectory = Path.GetDirectoryName(Path.GetFullPath(path));
             return seed;
         }
+    }
+
+    public sealed class SeedFolder {
+        public System.Guid ID { get; set; }
+
+        /// <summary>The QDS (source folders) or QVS (user folders) that the folder belongs to.</summary>
+        public System.Guid Service { get; set; }
+
+        public DocumentFolderType Type { get; set; }
+
+        public string Path { get; set; }
+
+        public List<string> Administrators { get; set; } = new List<string>();
+    }
+
+    public sealed class SeedUser {
+        public string Name { get; set; }
+
+        public string Email { get; set; }
+
+        public List<string> Groups { get; set; } = new List<string>();
+    }
+
+    public sealed class SeedTask {
+        public System.Guid ID { get; set; }
+
+        public string Name { get; set; }
+
+        public System.Guid QDS { get; set; }
+
+        /// <summary>The source folder of the document, and its path relative to that folder.</summary>
+        public System.Guid Folder { get; set; }
+
+        public string Document { get; set; }
+
+        public bool Enabled { get; set; } = true;
+
+        public string Category { get; set; }
+
+        public string DistributionGroup { get; set; }
+
+        /// <summary>The password of the task's EDX trigger; a task without one has no EDX trigger.</summary>
+        public string EdxPassword { get; set; }
     }
 }

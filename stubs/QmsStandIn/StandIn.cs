@@ -15,6 +15,7 @@ namespace QmsStandIn {
 
         public StandIn(Seed seed) {
             this.seed = seed;
+            LoadTasks();
         }
 
         ServiceInfo Service(Guid id, ServiceTypes type = ServiceTypes.All) {
