@@ -24,7 +24,25 @@ namespace QmsStandIn {
         /// <summary>How long a task run stays Running before it completes.</summary>
         public double RunSeconds { get; set; } = 2;
 
+        /// <summary>The sessions open on the QVS services, for their statistics.</summary>
+        public List<SeedSession> Sessions { get; set; } = new List<SeedSession>();
+
+        public List<SeedServerObject> ServerObjects { get; set; } = new List<SeedServerObject>();
+
+        /// <summary>The settings of the QDS services: publisher or not, template folder, cluster and distribution groups.</summary>
+        public List<SeedQds> QdsSettings { get; set; } = new List<SeedQds>();
+
+        /// <summary>Bookmark names and reports, by document name.</summary>
+        public Dictionary<string, List<string>> Bookmarks { get; set; } = new Dictionary<string, List<string>>();
+
+        public Dictionary<string, List<Report>> Reports { get; set; } = new Dictionary<string, List<Report>>();
+
         public List<SeedUser> Directory { get; set; } = new List<SeedUser>();
+
+        /// <summary>The resources and providers of the directory service connectors.</summary>
+        public List<DSResource> DSResources { get; set; } = new List<DSResource>();
+
+        public List<DSProvider> DSProviders { get; set; } = new List<DSProvider>();
 
         /// <summary>The user that the API's callers act as, for the IsDocumentFolderAdministrator… operations.</summary>
         public string ApiUser { get; set; }
@@ -83,5 +101,35 @@ namespace QmsStandIn {
 
         /// <summary>The password of the task's EDX trigger; a task without one has no EDX trigger.</summary>
         public string EdxPassword { get; set; }
+    }
+
+    public sealed class SeedSession {
+        public System.Guid QVS { get; set; }
+
+        public string User { get; set; }
+
+        public string Document { get; set; }
+    }
+
+    public sealed class SeedServerObject {
+        public System.Guid QVS { get; set; }
+
+        public string Document { get; set; }
+
+        public string Id { get; set; }
+
+        public string OwnerId { get; set; }
+
+        public string OwnerName { get; set; }
+    }
+
+    public sealed class SeedQds {
+        public System.Guid QDS { get; set; }
+
+        public bool Publisher { get; set; }
+
+        public System.Guid TemplateFolder { get; set; }
+
+        public List<QDSSettings.QDSClusterInfo> ClusterInfo { get; set; } = new List<QDSSettings.QDSClusterInfo>();
     }
 }

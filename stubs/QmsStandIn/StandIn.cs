@@ -12,6 +12,7 @@ namespace QmsStandIn {
         readonly object gate = new object();
         readonly DateTime started = DateTime.Now;
         readonly Dictionary<Guid, string> restartReasons = new Dictionary<Guid, string>();
+        readonly Dictionary<Guid, string> shutDown = new Dictionary<Guid, string>();
 
         public StandIn(Seed seed) {
             this.seed = seed;
@@ -43,9 +44,11 @@ namespace QmsStandIn {
             lock (gate) {
                 return serviceIDs.Select(id => Service(id)).Select(s => new ServiceStatus {
                     ID = s.ID, Name = s.Name, ServiceType = s.Type,
-                    MemberStatusDetails = new List<ServiceStatusDetail> { restartReasons.TryGetValue(s.ID, out string reason)
+                    MemberStatusDetails = new List<ServiceStatusDetail> { shutDown.TryGetValue(s.ID, out string down)
+                        ? new ServiceStatusDetail { Status = ServiceStatusFlag.CouldNotContact, Message = down }
+                        : restartReasons.TryGetValue(s.ID, out string reason)
                         ? new ServiceStatusDetail { Status = ServiceStatusFlag.RestartNeeded, Message = reason }
-                        : new ServiceStatusDetail { Status = ServiceStatusFlag.OK, Message = "" } },
+                        : new ServiceStatusDetail { Status = ServiceStatusFlag.OK, Message = workorders.TryGetValue(s.ID, out string workorder) ? workorder : "" } },
                 }).ToList();
             }
         }

@@ -6,13 +6,9 @@ namespace QMSEDX.QMSAPI.Tests {
     using System.ServiceModel;
     using System.Threading.Tasks;
     using Xunit;
+    using static StandInFixture;
 
     public class DocumentTests {
-        static readonly Guid Qds1 = new Guid("5e1e0002-0000-4000-8000-000000000002");
-        static readonly Guid Qvs = new Guid("5e1e0004-0000-4000-8000-000000000004");
-        static readonly Guid SourceFolder = new Guid("5e1e0f01-0000-4000-8000-000000000001");
-        static readonly Guid UserFolder = new Guid("5e1e0f03-0000-4000-8000-000000000003");
-
         [Fact]
         public async Task J4_BrowseFoldersAndDocuments() {
             using StandInFixture qms = new StandInFixture();

@@ -6,11 +6,9 @@ namespace QMSEDX.QMSAPI.Tests {
     using System.ServiceModel;
     using System.Threading.Tasks;
     using Xunit;
+    using static StandInFixture;
 
     public class ServiceTests {
-        static readonly Guid Qds1 = new Guid("5e1e0002-0000-4000-8000-000000000002");
-        static readonly Guid Qvs = new Guid("5e1e0004-0000-4000-8000-000000000004");
-
         [Fact]
         public async Task J1_PingVersionAlertsStatusesAndKeys() {
             using StandInFixture qms = new StandInFixture();

@@ -8,6 +8,16 @@ namespace QMSEDX.QMSAPI.Tests {
 
     /// <summary>Starts the stand-in QMS in-process on a free loopback port, from a copy of its seed and demo folders.</summary>
     public sealed class StandInFixture : IDisposable {
+        // IDs of the seed (standin.json).
+        public static readonly Guid Qds1 = new Guid("5e1e0002-0000-4000-8000-000000000002");
+        public static readonly Guid Qds2 = new Guid("5e1e0003-0000-4000-8000-000000000003");
+        public static readonly Guid SourceFolder = new Guid("5e1e0f01-0000-4000-8000-000000000001");
+        public static readonly Guid ReloadSales = new Guid("5e1e0a01-0000-4000-8000-000000000001");
+        public static readonly Guid Qvs = new Guid("5e1e0004-0000-4000-8000-000000000004");
+        public static readonly Guid Qvws = new Guid("5e1e0006-0000-4000-8000-000000000006");
+        public static readonly Guid UserFolder = new Guid("5e1e0f03-0000-4000-8000-000000000003");
+        public static readonly Guid Dsc = new Guid("5e1e0005-0000-4000-8000-000000000005");
+
         readonly StandInServer server;
 
         public StandInFixture(Action<Seed> change = null) {

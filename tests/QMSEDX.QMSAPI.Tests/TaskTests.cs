@@ -5,13 +5,9 @@ namespace QMSEDX.QMSAPI.Tests {
     using System.ServiceModel;
     using System.Threading;
     using Xunit;
+    using static StandInFixture;
 
     public class TaskTests {
-        static readonly Guid Qds1 = new Guid("5e1e0002-0000-4000-8000-000000000002");
-        static readonly Guid Qds2 = new Guid("5e1e0003-0000-4000-8000-000000000003");
-        static readonly Guid SourceFolder = new Guid("5e1e0f01-0000-4000-8000-000000000001");
-        static readonly Guid ReloadSales = new Guid("5e1e0a01-0000-4000-8000-000000000001");
-
         static StandInFixture QuickRuns() {
             return new StandInFixture(seed => seed.RunSeconds = 0.5);
         }
