@@ -54,7 +54,8 @@ namespace QMSEDX.QMSAPI.Tests {
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             List<ServiceInfo> qds = client.GetServices(ServiceTypes.QlikViewDistributionService);
             Assert.Equal(new[] { "QDS@node1", "QDS@node2" }, qds.Select(s => s.Name));
-            Assert.Equal(qds.Select(s => s.ID), new QMSClient(new BasicHttpBinding(), qms.Qms).GetReloadEngineServices().Select(s => s.ID));
+            Assert.Equal(qds.Select(s => s.ID), new QMSClient(new BasicHttpBinding(), qms.Qms).GetServices(ServiceTypes.QlikViewDistributionService).Select(s => s.ID));
+            Assert.Equal(qds.Select(s => s.ID), client.GetReloadEngineServices().Select(s => s.ID));
             Assert.Equal(6, client.GetServices(ServiceTypes.All).Count);
 
             Guid unknown = Guid.NewGuid();
