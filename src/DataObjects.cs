@@ -311,9 +311,6 @@ namespace QMSEDX.QMSAPI {
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ErrorMessage { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Id { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -363,9 +360,6 @@ namespace QMSEDX.QMSAPI {
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Assignment[] assignments { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Max { get; set; }
     }
     
     /// <summary>
