@@ -30,7 +30,7 @@ namespace QMSEDX.QMSAPI.Tests {
             Assert.Equal(2, client.GetTasks(Qds1).Count);
             task.General.TaskName = "Reload Budget";
             client.SaveDocumentTask(task);
-            Assert.Equal("Reload Budget", client.GetTask(task.ID).Name);
+            Assert.Equal("Reload Budget", client.GetTasks(Qds1).Single(t => t.ID == task.ID).Name);
             Assert.Equal(task.ID, client.GetTasksForDocument(budget.ID).Single().ID);
             Assert.Equal("Budget.qvw", client.GetDocumentTask(task.ID, DocumentTaskScope.All).Document.Name);
             Assert.Equal(1, client.GetSourceDocumentNodes(Qds1, SourceFolder, "Regions").Single().TaskCount);
