@@ -33,10 +33,11 @@ namespace QmsStandIn {
         DocumentNode Node(SeedFolder folder, string path) {
             string relative = Path.GetRelativePath(seed.FullPath(folder.Path), path);
             string directory = Path.GetDirectoryName(relative);
+            Guid id = DocumentID(folder.ID, relative);
             return new DocumentNode {
-                ID = DocumentID(folder.ID, relative), FolderID = folder.ID, Name = Path.GetFileName(path), RelativePath = directory,
+                ID = id, FolderID = folder.ID, Name = Path.GetFileName(path), RelativePath = directory,
                 IsSubFolder = Directory.Exists(path), Type = folder.Type == DocumentFolderType.Source ? DocumentType.Source : DocumentType.User,
-                TaskCount = TaskCount(DocumentID(folder.ID, relative)),
+                TaskCount = TaskCount(id),
             };
         }
 

@@ -105,10 +105,11 @@ namespace QmsStandIn {
             TaskStatus status = new TaskStatus { TaskID = task.ID, Scope = scope };
             if (scope.HasFlag(TaskStatusScope.General)) status.General = new TaskStatus.TaskStatusGeneral { Status = Status(task), TaskName = task.General?.TaskName, TaskType = TaskType.DocumentTask };
             if (scope.HasFlag(TaskStatusScope.Extended)) {
+                LogFileEntry last = run == null ? null : Log(run).Last();
                 status.Extended = new TaskStatus.TaskStatusExtended {
                     Category = Category(task), QDSID = task.QDSID, StartTime = run?.Start.ToString("s") ?? "",
-                    FinishedTime = run == null || Status(run) == TaskStatusValue.Running ? "" : Log(run).Last().Time.ToString("s"),
-                    TaskSummary = run == null ? "" : Log(run).Last().Text,
+                    FinishedTime = run == null || Status(run) == TaskStatusValue.Running ? "" : last.Time.ToString("s"),
+                    TaskSummary = last?.Text ?? "",
                 };
             }
             return status;

@@ -70,7 +70,8 @@ namespace QMSEDX.QMSAPI.Tests {
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             Assert.Equal(new Dictionary<string, int> { [@"DEMO\alice"] = 2, [@"DEMO\bob"] = 1 }, client.GetQVSDocumentsPerUser(Qvs, QueryTarget.Resource));
             Assert.Equal(new[] { @"DEMO\alice", @"DEMO\bob" }, client.GetQVSDocumentsAndUsers(Qvs, QueryTarget.Resource)["Sales.qvw"]);
-            Assert.Equal(("3", "2", "2"), (client.GetQVSPerformanceData(Qvs, QueryTarget.Resource)["Sessions"], client.GetQVSPerformanceData(Qvs, QueryTarget.Resource)["Users"], client.GetQVSPerformanceData(Qvs, QueryTarget.Resource)["Documents"]));
+            Dictionary<string, string> performance = client.GetQVSPerformanceData(Qvs, QueryTarget.Resource);
+            Assert.Equal(("3", "2", "2"), (performance["Sessions"], performance["Users"], performance["Documents"]));
             Assert.Equal("2", client.GetQVSUtilizationData(Qvs, QueryTarget.ClusterMember)["Sales.qvw"]);
         }
 
