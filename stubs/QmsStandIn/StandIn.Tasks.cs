@@ -286,7 +286,7 @@ namespace QmsStandIn {
             lock (gate) {
                 TriggerEDXTaskResult Result(EDXTaskStartResult result, Guid execId = default) => new TriggerEDXTaskResult { EDXTaskStartResult = result, ExecId = execId };
                 if (!seed.Services.Any(s => s.ID == qdsID && s.Type == ServiceTypes.QlikViewDistributionService)) return Result(EDXTaskStartResult.FailedToContactDistributionService);
-                List<DocumentTask> found = tasks.Where(t => t.QDSID == qdsID && (t.ID.ToString() == taskNameOrID || t.General?.TaskName == taskNameOrID)).ToList();
+                List<DocumentTask> found = tasks.Where(t => t.QDSID == qdsID && ((Guid.TryParse(taskNameOrID, out Guid id) && t.ID == id) || t.General?.TaskName == taskNameOrID)).ToList();
                 if (found.Count == 0) return Result(EDXTaskStartResult.TaskNotFound);
                 if (found.Count > 1) return Result(EDXTaskStartResult.CouldNotDetermineTaskByName);
                 DocumentTask task = found[0];

@@ -110,6 +110,7 @@ namespace QMSEDX.QMSAPI.Tests {
             Assert.Equal(EDXTaskStartResult.TaskNotFound, client.TriggerEDXTask(Qds2, "No such task", "edx-secret", null, null).EDXTaskStartResult);
             Assert.Equal(EDXTaskStartResult.TaskNotFound, client.TriggerEDXTask(Qds1, "Stock EDX", "edx-secret", null, null).EDXTaskStartResult);
             Assert.Empty(client.GetTaskLogHistoryEntries(new Guid("5e1e0a03-0000-4000-8000-000000000003")));
+            Assert.Equal(EDXTaskStartResult.Success, client.TriggerEDXTask(Qds2, "5E1E0A03-0000-4000-8000-000000000003", "edx-secret", null, null).EDXTaskStartResult);
         }
 
         [Fact]
