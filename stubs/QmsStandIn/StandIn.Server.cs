@@ -15,6 +15,7 @@ namespace QmsStandIn {
         readonly Dictionary<Guid, QVWSSettings> qvwsSettings = new Dictionary<Guid, QVWSSettings>();
         readonly Dictionary<int, MemoryStream> uploads = new Dictionary<int, MemoryStream>();
         List<SeedServerObject> serverObjects;
+        int lastUploadHandle;
 
         ServiceInfo Qvs(Guid qvsID) {
             return Service(qvsID, ServiceTypes.QlikViewServer);
@@ -242,7 +243,7 @@ namespace QmsStandIn {
         public ExtensionUploadHandle InitiateUploadExtensionObject(Guid qvsId) {
             lock (gate) {
                 Qvs(qvsId);
-                int handle = uploads.Count == 0 ? 1 : uploads.Keys.Max() + 1;
+                int handle = ++lastUploadHandle;
                 uploads[handle] = new MemoryStream();
                 return new ExtensionUploadHandle { QVSClusterID = qvsId, QVSClusterMemberID = qvsId, QVSHandle = handle, Position = 0 };
             }

@@ -127,9 +127,9 @@ namespace QMSEDX.QMSAPI.Tests {
             QVSMessage installed = client.CloseAndInstallExtensionObject(handle).Single();
             Assert.StartsWith("Installed", installed.Text);
             Assert.Equal(new[] { "Chart/Script.js", "Chart/Definition.xml" }, installed.SubTexts);
-            Assert.ThrowsAny<FaultException>(() => client.WriteExtensionObject(handle, bytes));
 
             ExtensionUploadHandle text = client.InitiateUploadExtensionObject(Qvs);
+            Assert.ThrowsAny<FaultException>(() => client.WriteExtensionObject(handle, bytes));
             client.WriteExtensionObject(text, Encoding.UTF8.GetBytes("not a package"));
             Assert.Contains("not a zip", client.CloseAndInstallExtensionObject(text).Single().Text);
         }
