@@ -16,7 +16,7 @@ namespace QmsStandIn {
             return Service(dscID, ServiceTypes.QlikViewDirectoryServiceConnector);
         }
 
-        // J16: directory services.
+        // Directory services.
         public List<DirectoryServiceObject> LookupNames(Guid dscID, List<string> names) {
             lock (gate) {
                 Dsc(dscID);
@@ -89,7 +89,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J22: section access tables.
+        // Section access tables.
         static SectionAccessTable Scoped(SectionAccessTable table, SectionAccessScope scope) {
             return new SectionAccessTable {
                 ID = table.ID, Name = table.Name, ExtensionData = table.ExtensionData,
@@ -130,7 +130,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J26: publisher repository (QVPR) settings.
+        // Publisher repository (QVPR) settings.
         public QVPRAPISettings GetQVPRAPISettings() {
             lock (gate) {
                 return qvprSettings ?? new QVPRAPISettings { Server = "localhost", Port = 0 };

@@ -34,7 +34,7 @@ namespace QmsStandIn {
             return (qdsSettings.TryGetValue(qdsID, out QDSSettings saved) ? saved.General?.ClusterInfo : SeedQds(qdsID).ClusterInfo) ?? new List<QDSSettings.QDSClusterInfo>();
         }
 
-        // J12 and the QDS half of J13: settings, workorders, restarts.
+        // QDS settings, workorders and restarts.
         public QDSSettings GetQDSSettings(Guid qdsID, QDSSettingsScope scope) {
             lock (gate) {
                 ServiceInfo qds = Qds(qdsID);
@@ -81,7 +81,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J23: document sessions on a document's table.
+        // Document sessions on a document's table.
         DocumentSession Session(QDSDocumentSession session) {
             return sessions.TryGetValue(session.SessionID, out DocumentSession open) ? open : throw new ArgumentException("Session " + session.SessionID + " not found");
         }
@@ -187,7 +187,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J24: distribution groups, from the QDS settings and the tasks.
+        // Distribution groups, from the QDS settings and the tasks.
         IEnumerable<string> DefinedGroups(Guid qdsID) {
             return ClusterInfo(qdsID).SelectMany(c => c.DistributionGroups ?? new List<string>());
         }

@@ -92,7 +92,7 @@ namespace QmsStandIn {
             return Directory.GetDirectories(directory).Concat(Directory.GetFiles(directory)).OrderBy(p => p, StringComparer.Ordinal).Select(p => Node(folder, p)).ToList();
         }
 
-        // J4: browse documents.
+        // Browse documents.
         public List<DocumentFolder> GetSourceDocumentFolders(Guid qdsID, DocumentFolderScope scope) {
             lock (gate) {
                 return Folders(qdsID, ServiceTypes.QlikViewDistributionService, DocumentFolderType.Source).Select(f => DocumentFolder(f, scope)).ToList();
@@ -135,7 +135,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J5: document metadata.
+        // Document metadata.
         public DocumentMetaData GetDocumentMetaData(DocumentNode userDocument, DocumentMetaDataScope scope) {
             lock (gate) {
                 DocumentNode node = Document(userDocument).Node;
@@ -152,7 +152,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J25: folder administrators, by user name or e-mail.
+        // Folder administrators, by user name or e-mail.
         string Email(string userName) {
             return seed.Directory.FirstOrDefault(u => string.Equals(u.Name, userName, StringComparison.OrdinalIgnoreCase))?.Email;
         }

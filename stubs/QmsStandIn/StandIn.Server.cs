@@ -21,7 +21,7 @@ namespace QmsStandIn {
             return Service(qvsID, ServiceTypes.QlikViewServer);
         }
 
-        // J10: CAL configuration.
+        // CAL configuration.
         public CALConfiguration GetCALConfiguration(Guid qvsID, CALConfigurationScope scope) {
             lock (gate) {
                 Qvs(qvsID);
@@ -55,7 +55,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J11: QVS settings and cache.
+        // QVS settings and cache.
         public QVSSettings GetQVSSettings(Guid qvsID, QVSSettingsScope scope) {
             lock (gate) {
                 ServiceInfo qvs = Qvs(qvsID);
@@ -87,7 +87,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J13: restarts.
+        // Restarts.
         public bool QVSNeedRestart(Guid qvsID, out string reason) {
             lock (gate) {
                 Qvs(qvsID);
@@ -109,7 +109,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J14: statistics from the open sessions.
+        // Statistics from the open sessions.
         IEnumerable<SeedSession> Sessions(Guid qvsID) {
             Qvs(qvsID);
             return seed.Sessions.Where(s => s.QVS == qvsID);
@@ -143,7 +143,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J15: server objects.
+        // Server objects.
         List<SeedServerObject> ServerObjects(Guid qvsID, string documentName) {
             Qvs(qvsID);
             serverObjects ??= seed.ServerObjects.ToList();
@@ -188,7 +188,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J17: web server.
+        // Web server.
         ServiceInfo Qvws(Guid qvwsID) {
             return Service(qvwsID, ServiceTypes.QlikViewWebServer);
         }
@@ -235,7 +235,7 @@ namespace QmsStandIn {
             return SelectServer(qvwsID, document);
         }
 
-        // J19: QVS extensions, uploaded in chunks and installed from a zip package.
+        // QVS extensions, uploaded in chunks and installed from a zip package.
         MemoryStream Upload(ExtensionUploadHandle handle) {
             return uploads.TryGetValue(handle.QVSHandle, out MemoryStream upload) ? upload : throw new ArgumentException("Upload handle " + handle.QVSHandle + " not found");
         }

@@ -120,7 +120,7 @@ namespace QmsStandIn {
             return tasks.Where(t => state == EnabledState.Any || (t.General?.Enabled == true) == (state == EnabledState.Enabled));
         }
 
-        // J6: manage tasks.
+        // Manage tasks.
         public List<TaskInfo> GetTasks(Guid qdsID) {
             lock (gate) {
                 Service(qdsID, ServiceTypes.QlikViewDistributionService);
@@ -186,7 +186,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J7: run tasks and read their status.
+        // Run tasks and read their status.
         public void RunTask(Guid taskID) {
             lock (gate) {
                 DocumentTask task = Task(taskID);
@@ -245,7 +245,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J8: task logs.
+        // Task logs.
         Run RunOf(Guid taskID, Guid logID) {
             Task(taskID);
             return runs.FirstOrDefault(r => r.TaskID == taskID && r.ID == logID) ?? throw new ArgumentException("Log " + logID + " of task " + taskID + " not found");
@@ -281,7 +281,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J9: EDX.
+        // EDX.
         public TriggerEDXTaskResult TriggerEDXTask(Guid qdsID, string taskNameOrID, string password, string variableName, List<string> variableValues) {
             lock (gate) {
                 TriggerEDXTaskResult Result(EDXTaskStartResult result, Guid execId = default) => new TriggerEDXTaskResult { EDXTaskStartResult = result, ExecId = execId };
@@ -312,7 +312,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J21: categories.
+        // Categories.
         public List<Category> GetCategories(CategoriesScope scope) {
             lock (gate) {
                 return tasks.Select(Category).Where(c => c.Length > 0).Distinct().Select(c => new Category { ID = new Guid(MD5.HashData(Encoding.UTF8.GetBytes("category/" + c))), Name = c }).ToList();

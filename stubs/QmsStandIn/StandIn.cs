@@ -27,7 +27,7 @@ namespace QmsStandIn {
             return seed.Version.Major + "." + seed.Version.Minor + "." + seed.Version.Patch;
         }
 
-        // J1: is the QMS up, which version, what alerts. IQMS's Ping returns nothing, IQTService's a flag.
+        // Is the QMS up, which version, what alerts. IQMS's Ping returns nothing, IQTService's a flag.
         public eStatusFlag Ping() {
             return eStatusFlag.OK;
         }
@@ -57,7 +57,7 @@ namespace QmsStandIn {
             return Guid.NewGuid().ToString("N");
         }
 
-        // J2: service information (IQTService … IQTService5).
+        // Service information (IQTService … IQTService5).
         public eStatusFlag QMSPing() {
             lock (gate) {
                 return restartReasons.Count > 0 ? eStatusFlag.RestartNeeded : eStatusFlag.OK;
@@ -102,7 +102,7 @@ namespace QmsStandIn {
             }
         }
 
-        // J3: find services.
+        // Find services.
         public List<ServiceInfo> GetServices(ServiceTypes serviceTypes) {
             lock (gate) {
                 return seed.Services.Where(s => (s.Type & serviceTypes) != 0).ToList();

@@ -8,7 +8,7 @@ namespace QMSEDX.QMSAPI.Tests {
 
     public class DirectoryTests {
         [Fact]
-        public void J16_DirectoryLookupsAndSettings() {
+        public void DirectoryLookupsAndSettings() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             List<DirectoryServiceObject> found = client.LookupNames(Dsc, new List<string> { @"DEMO\alice", @"demo\bob", @"DEMO\nobody", @"DEMO\Sales" });
@@ -34,7 +34,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J22_SectionAccessTablesByScope() {
+        public void SectionAccessTablesByScope() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             SectionAccessTable.SectionAccessRow Row(int number, string access, string user) => new SectionAccessTable.SectionAccessRow {
@@ -62,7 +62,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J26_PublisherRepositorySettings() {
+        public void PublisherRepositorySettings() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             QVPRAPISettings settings = client.GetQVPRAPISettings();

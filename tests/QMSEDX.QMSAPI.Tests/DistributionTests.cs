@@ -13,7 +13,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J12_J13_SavedQdsSettingsNeedARestartUntilRestartQds() {
+        public void SavedQdsSettingsNeedARestartUntilRestartQds() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             QMS2Client older = new QMS2Client(new BasicHttpBinding(), qms.Qms);
@@ -37,7 +37,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J23_SessionOnADocumentOfYourOwn() {
+        public void SessionOnADocumentOfYourOwn() {
             using StandInFixture qms = new StandInFixture();
             File.WriteAllText(Path.Combine(qms.DataDirectory, "demo", "SourceDocuments", "Items.qvw"), "Color,Size\nred,1\nblue,2\ngreen,3\nred,4\nwhite,5\n");
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
@@ -59,7 +59,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J23_ToggleLockClearAllAndPagingBounds() {
+        public void ToggleLockClearAllAndPagingBounds() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             QDSDocumentSession session = client.CreateSession(new QDSDocumentSessionConfiguration { QDSID = Qds1, FilePath = "Sales.qvw" });
@@ -84,7 +84,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J24_DistributionGroupsFromSettingsAndTasks() {
+        public void DistributionGroupsFromSettingsAndTasks() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             Assert.Equal(new[] { "North", "South" }, client.GetAllDistributionGroups());

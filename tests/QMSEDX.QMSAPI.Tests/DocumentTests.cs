@@ -10,7 +10,7 @@ namespace QMSEDX.QMSAPI.Tests {
 
     public class DocumentTests {
         [Fact]
-        public async Task J4_BrowseFoldersAndDocuments() {
+        public async Task BrowseFoldersAndDocuments() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             DocumentFolder folder = (await client.GetSourceDocumentFoldersAsync(Qds1, DocumentFolderScope.All)).Single();
@@ -30,7 +30,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J4_UnknownFolderAndMissingPathFault() {
+        public void UnknownFolderAndMissingPathFault() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             Guid unknown = Guid.NewGuid();
@@ -41,7 +41,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J5_MetaDataSavedForAUserDocumentComesBack() {
+        public void MetaDataSavedForAUserDocumentComesBack() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             DocumentNode sales = client.GetUserDocuments(Qvs).Single(n => n.Name == "Sales.qvw");
@@ -58,7 +58,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J25_FolderAdministrators() {
+        public void FolderAdministrators() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             Assert.True(client.IsDocumentFolderAdministrator());

@@ -10,7 +10,7 @@ namespace QMSEDX.QMSAPI.Tests {
         static readonly Guid RemoteQms = Guid.NewGuid();
 
         [Fact]
-        public void J18_RemoteTasksAreListedAndImported() {
+        public void RemoteTasksAreListedAndImported() {
             using StandInFixture second = new StandInFixture(seed => seed.Tasks.ForEach(t => { t.ID = Guid.NewGuid(); t.Name = "Remote " + t.Name; }));
             using StandInFixture first = new StandInFixture(seed => seed.Services.Add(new ServiceInfo { ID = RemoteQms, Name = "QMS@remote", Type = ServiceTypes.RemoteQlikViewManagementService, Address = second.Qms.Uri }));
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), first.Qms);
@@ -31,7 +31,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J20_LicencesAreStoredAndNeverValidated() {
+        public void LicencesAreStoredAndNeverValidated() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             License license = new License { LicenseType = LicenseType.QlikViewServer, Serial = "1234 5678", Name = "Demo", Control = "00000", LEFFile = "lef" };

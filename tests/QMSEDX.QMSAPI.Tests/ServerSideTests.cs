@@ -11,7 +11,7 @@ namespace QMSEDX.QMSAPI.Tests {
 
     public class ServerSideTests {
         [Fact]
-        public void J10_CalConfigurationSavedComesBackAndAssignsCals() {
+        public void CalConfigurationSavedComesBackAndAssignsCals() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             CALConfiguration configuration = client.GetCALConfiguration(Qvs, CALConfigurationScope.All);
@@ -30,7 +30,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J11_J13_SavedQvsSettingsNeedARestartUntilRestartQvs() {
+        public void SavedQvsSettingsNeedARestartUntilRestartQvs() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             QMSClient older = new QMSClient(new BasicHttpBinding(), qms.Qms);
@@ -55,7 +55,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J13_ShutdownDistributionServiceUntilRestartQds() {
+        public void ShutdownDistributionServiceUntilRestartQds() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             client.ShutdownDistributionService(Qds1, Guid.NewGuid(), "localhost");
@@ -65,7 +65,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J14_StatisticsFromTheOpenSessions() {
+        public void StatisticsFromTheOpenSessions() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             Assert.Equal(new Dictionary<string, int> { [@"DEMO\alice"] = 2, [@"DEMO\bob"] = 1 }, client.GetQVSDocumentsPerUser(Qvs, QueryTarget.Resource));
@@ -76,7 +76,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J15_ServerObjectsChangeWithTakeAndDelete() {
+        public void ServerObjectsChangeWithTakeAndDelete() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             Assert.Equal(new[] { "BM01", "CH02" }, client.GetServerObjects(Qvs, "Sales.qvw").Select(o => o.Id));
@@ -90,7 +90,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J17_WebServerSettingsAndServerSelection() {
+        public void WebServerSettingsAndServerSelection() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             Assert.Equal(QVWSAuthenticationType.Ntlm, client.GetQVWSAuthentication(Qvws).AuthenticationType);
@@ -111,7 +111,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J19_ExtensionUploadedInChunksInstallsOnlyAsAZip() {
+        public void ExtensionUploadedInChunksInstallsOnlyAsAZip() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             MemoryStream package = new MemoryStream();

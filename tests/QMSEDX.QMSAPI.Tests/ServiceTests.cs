@@ -10,7 +10,7 @@ namespace QMSEDX.QMSAPI.Tests {
 
     public class ServiceTests {
         [Fact]
-        public async Task J1_PingVersionAlertsStatusesAndKeys() {
+        public async Task PingVersionAlertsStatusesAndKeys() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             await client.PingAsync();
@@ -23,7 +23,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J1_UnknownServiceIdFaultsNamingIt() {
+        public void UnknownServiceIdFaultsNamingIt() {
             using StandInFixture qms = new StandInFixture();
             Guid unknown = Guid.NewGuid();
             FaultException fault = Assert.ThrowsAny<FaultException>(() => new QMS5Client(new BasicHttpBinding(), qms.Qms).GetServiceStatuses(new List<Guid> { unknown }));
@@ -31,7 +31,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J2_ServiceInformationThroughTheServiceContracts() {
+        public void ServiceInformationThroughTheServiceContracts() {
             using StandInFixture qms = new StandInFixture();
             QTService2Client client = new QTService2Client(new BasicHttpBinding(), qms.Any);
             Assert.Equal(eStatusFlag.OK, client.Ping());
@@ -49,7 +49,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J3_FindAndUpdateServices() {
+        public void FindAndUpdateServices() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             List<ServiceInfo> qds = client.GetServices(ServiceTypes.QlikViewDistributionService);

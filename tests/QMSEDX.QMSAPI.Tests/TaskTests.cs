@@ -18,7 +18,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J6_ManageTasksThroughAnOlderClient() {
+        public void ManageTasksThroughAnOlderClient() {
             using StandInFixture qms = new StandInFixture();
             QMSClient client = new QMSClient(new BasicHttpBinding(), qms.Qms);
             Assert.Equal(new[] { "Reload Sales", "Reload Finance" }, client.GetTasks(Qds1).Select(t => t.Name));
@@ -42,7 +42,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J7_J8_RunReadsTheDocumentThenCompletes() {
+        public void RunReadsTheDocumentThenCompletes() {
             using StandInFixture qms = QuickRuns();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             Assert.Equal(TaskStatusValue.Waiting, client.GetTaskStatus(ReloadSales, TaskStatusScope.All).General.Status);
@@ -63,7 +63,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J7_StatusTreeQdsCategoryTask() {
+        public void StatusTreeQdsCategoryTask() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             TaskStatusFilter any = new TaskStatusFilter { EnabledState = EnabledState.Any };
@@ -76,7 +76,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J7_AbortEndsARunAsFailed() {
+        public void AbortEndsARunAsFailed() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             Assert.Contains("not running", Assert.ThrowsAny<FaultException>(() => client.AbortTask(ReloadSales)).Message);
@@ -90,7 +90,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public async System.Threading.Tasks.Task J9_TriggerEdxLogsTheVariableAndFollowsTheRun() {
+        public async System.Threading.Tasks.Task TriggerEdxLogsTheVariableAndFollowsTheRun() {
             using StandInFixture qms = QuickRuns();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             TriggerEDXTaskResult result = await client.TriggerEDXTaskAsync(Qds2, "Stock EDX", "edx-secret", "Region", new List<string> { "North", "South" });
@@ -102,7 +102,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J9_WrongNameOrPasswordGiveTheirStartResults() {
+        public void WrongNameOrPasswordGiveTheirStartResults() {
             using StandInFixture qms = new StandInFixture();
             QMS5Client client = new QMS5Client(new BasicHttpBinding(), qms.Qms);
             Assert.Equal(EDXTaskStartResult.NoEDXTriggerFound, client.TriggerEDXTask(Qds2, "Stock EDX", "wrong", null, null).EDXTaskStartResult);
@@ -114,7 +114,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J27_TheExampleTriggersTheEdxTaskAndFollowsItToTheEnd() {
+        public void TheExampleTriggersTheEdxTaskAndFollowsItToTheEnd() {
             using StandInFixture qms = QuickRuns();
             System.IO.StringWriter output = new System.IO.StringWriter();
             System.IO.TextWriter console = Console.Out;
@@ -130,7 +130,7 @@ namespace QMSEDX.QMSAPI.Tests {
         }
 
         [Fact]
-        public void J21_CategoriesOfTheTasks() {
+        public void CategoriesOfTheTasks() {
             using StandInFixture qms = new StandInFixture();
             Assert.Equal(new[] { "Daily", "Finance" }, new QMS5Client(new BasicHttpBinding(), qms.Qms).GetCategories(CategoriesScope.All).Select(c => c.Name));
         }
